@@ -20,7 +20,9 @@ namespace Microsoft.MarketplaceServices.Ingestion.HardwareDomainData
             bool satisfiesTargeting = false,
             bool disabled = false,
             IEnumerable<long> publisherIds = null,
-            string audienceName = null)
+            string audienceName = null,
+            string driverGroup = null,
+            bool offlineOnly = false)
         {
             // Guid.Parse throws on a null or malformed string, so a bad entry fails when the
             // object is built, not when it is looked up.
@@ -34,6 +36,8 @@ namespace Microsoft.MarketplaceServices.Ingestion.HardwareDomainData
             // missing publisher list.
             this.PublisherIds = publisherIds;
             this.AudienceName = audienceName;
+            this.DriverGroup = driverGroup;
+            this.OfflineOnly = offlineOnly;
         }
 
         public Guid DetectoidGuid { get; private set; }
@@ -51,5 +55,9 @@ namespace Microsoft.MarketplaceServices.Ingestion.HardwareDomainData
         public IEnumerable<long> PublisherIds { get; private set; }
         
         public string AudienceName { get; private set; }
+
+        public string DriverGroup { get; private set; }
+
+        public bool OfflineOnly { get; private set; }
     }
 }

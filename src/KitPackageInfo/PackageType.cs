@@ -20,5 +20,11 @@ namespace Microsoft.MarketplaceServices.Ingestion.HardwareDomainData.KitPackageI
         /// </summary>
         [XmlEnum(Name = "UpdatePackage")]
         UpdatePackage,
+
+        /// <summary>
+        /// This package type is for a package of inbox drivers
+        /// </summary>
+        [XmlEnum(Name = "Inbox")]
+        Inbox,
     }
 }

@@ -10,12 +10,12 @@ namespace Microsoft.MarketplaceServices.Ingestion.HardwareDomainData.Tests
     {
         private const string Replaces = "6f1e7bb4-7a3e-4c4b-9d49-7f7a4b1d2c01";
 
-        private static PackageInfo Package(string type, string kitVersion = "10.1", string targetType = "Device", string osCodes = "Code=\"WINDOWS_v100_X64_RS5_FULL\"") =>
+        private static PackageInfo Package(string type, string kitVersion = "10.1", string targetType = "Device") =>
             PackageInfo.Create($@"<Package Type=""{type}"" KitVersion=""{kitVersion}"" PackageVersion=""1"">
   <Project Name=""p"">
     <ProductInstances>
       <ProductInstance>
-        <OperatingSystem Architecture=""amd64"" {osCodes} />
+        <OperatingSystem Architecture=""amd64"" Code=""WINDOWS_v100_X64_RS5_FULL"" />
         <Features><Feature FullName=""device.devfund.firmware"" /></Features>
         <Targets>
           <Target Key=""k"" DriverStatus=""ProvidedDrivers"" Name=""n"" TargetType=""{targetType}"">

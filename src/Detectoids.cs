@@ -98,15 +98,13 @@ namespace Microsoft.MarketplaceServices.Ingestion.HardwareDomainData
         private const string VBFlooringDetectoid = "77BC0B5E-2960-4B5C-B81C-2DE81C7CD2DA";
 
         /// <summary>
-        /// Maps each ceiling rule to the release build it stops at. TH uses Version(10, 0), whose
-        /// Build and Revision are -1, so it compares lower than any three-part 10.0.x version.
-        /// Because of this, comparisons against it do not behave like a build number. The property
+        /// Maps each ceiling rule to the release build it stops at. The property
         /// body runs on every access, so each read parses the Guids again and returns a new
         /// dictionary. A caller that changes the result does not affect other callers.
         /// </summary>
         public static IDictionary<Guid, Version> CeilingDetectoidOSVersion => new Dictionary<Guid, Version>
         {
-            { new Guid(THCeilingDetectoid), new Version(10, 0) },
+            { new Guid(THCeilingDetectoid), new Version(10, 0, 10586) },
             { new Guid(RS1CeilingDetectoid), new Version(10, 0, 14393) },
             { new Guid(RS2CeilingDetectoid), new Version(10, 0, 15063) },
             { new Guid(RS3CeilingDetectoid), new Version(10, 0, 16299) },

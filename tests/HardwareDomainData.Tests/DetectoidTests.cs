@@ -33,6 +33,11 @@ namespace Microsoft.MarketplaceServices.Ingestion.HardwareDomainData.Tests
             Assert.Equal(7, Detectoids.GetDetectoids(DetectoidType.Ceiling).Count());
             Assert.All(Detectoids.CeilingDetectoidList, d => Assert.True(Detectoids.CeilingDetectoidOSVersion.ContainsKey(d.DetectoidGuid)));
 
+            // The TH ceiling stops at build 10586: that build is within it, the next release's is not.
+            var thCeiling = Detectoids.CeilingDetectoidOSVersion[Detectoids.CeilingDetectoidList.Single(d => d.Name == "TH").DetectoidGuid];
+            Assert.True(new Version(10, 0, 10586) <= thCeiling);
+            Assert.True(new Version(10, 0, 14393) > thCeiling);
+
             var rs2Floor = Detectoids.FlooringDetectoidList.Single(d => d.Name == "RS2").DetectoidGuid;
             Assert.Equal(new Version(10, 0, 15063), Detectoids.FlooringDetectoidOSVersion[rs2Floor]);
             Assert.Equal(new Version(10, 0, 14394), Detectoids.FlooringDetectoidFloorOSVersion[rs2Floor]);

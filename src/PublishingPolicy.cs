@@ -157,19 +157,19 @@ namespace Microsoft.MarketplaceServices.Ingestion.HardwareDomainData
 
                 case PublishingPolicySubject.SubSysVid:
                     // "&SUBSYS_" is 8 characters, so the subsystem value starts at subSysIndex +
-                    // 8. Only its first 4 characters are tested.
+                    // 8. Its last 4 characters, the subsystem vendor, are tested.
                     var subSysIndex = hwId.IndexOf(@"&SUBSYS_", StringComparison.OrdinalIgnoreCase);
 
                     // A marker before index 20 is treated as no match. For
-                    // "PCI\VEN_1234&DEV_5678&SUBSYS_ABCD0001", the index is 21 and "ABCD" is
+                    // "PCI\VEN_1234&DEV_5678&SUBSYS_0001ABCD", the index is 21 and "ABCD" is
                     // tested. The length check keeps Substring within range.
-                    if (subSysIndex < 20 || hwId.Length < subSysIndex + 8 + 4)
+                    if (subSysIndex < 20 || hwId.Length < subSysIndex + 8 + 8)
                     {
                         return false;
                     }
 
                     // Use Substring to so that we can use a regex to match names
-                    return rule.Process(hwId.Substring(subSysIndex + 8, 4));
+                    return rule.Process(hwId.Substring(subSysIndex + 12, 4));
 
                 case PublishingPolicySubject.InfClass:
                     return rule.Process(infClass);
@@ -348,10 +348,10 @@ namespace Microsoft.MarketplaceServices.Ingestion.HardwareDomainData
                 case PublishingPolicyComparison.GreaterThan:
                     // The ordering comparisons are culture-sensitive string comparisons, not
                     // numeric ones. For example, "10.0" sorts before "9.0".
-                    return input.CompareTo(this.Value) == 1;
+                    return input.CompareTo(this.Value) > 0;
 
                 case PublishingPolicyComparison.LessThan:
-                    return input.CompareTo(this.Value) == -1;
+                    return input.CompareTo(this.Value) < 0;
 
                 case PublishingPolicyComparison.GreaterThanOrEq:
                     return input.CompareTo(this.Value) >= 0;

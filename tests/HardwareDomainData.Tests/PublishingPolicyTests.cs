@@ -83,8 +83,10 @@ namespace Microsoft.MarketplaceServices.Ingestion.HardwareDomainData.Tests
             Assert.True(Evaluate(PublishingPolicySubject.Vid, @"USB\Vid_ABCD&Pid_0001"));
             Assert.False(Evaluate(PublishingPolicySubject.Vid, @"USB\Vid_ABC"));
             Assert.False(Evaluate(PublishingPolicySubject.Vid, @"USB_ABCD"));
-            Assert.True(Evaluate(PublishingPolicySubject.SubSysVid, @"PCI\VEN_1234&DEV_5678&SUBSYS_ABCD0001"));
-            Assert.False(Evaluate(PublishingPolicySubject.SubSysVid, @"PCI\VEN_1234&DEV_5678&SUBSYS_AB"));
+            // SUBSYS_ssssvvvv: the subsystem vendor is the last four digits.
+            Assert.True(Evaluate(PublishingPolicySubject.SubSysVid, @"PCI\VEN_1234&DEV_5678&SUBSYS_0001ABCD"));
+            Assert.False(Evaluate(PublishingPolicySubject.SubSysVid, @"PCI\VEN_1234&DEV_5678&SUBSYS_ABCD0001"));
+            Assert.False(Evaluate(PublishingPolicySubject.SubSysVid, @"PCI\VEN_1234&DEV_5678&SUBSYS_ABCD"));
             Assert.Throws<InvalidOperationException>(() => Evaluate((PublishingPolicySubject)99, "x"));
         }
 

@@ -104,13 +104,13 @@ namespace Microsoft.MarketplaceServices.Ingestion.HardwareDomainData
         /// </summary>
         public static IDictionary<Guid, Version> CeilingDetectoidOSVersion => new Dictionary<Guid, Version>
         {
-            { new Guid(THCeilingDetectoid), new Version(10, 0, 10586) },
-            { new Guid(RS1CeilingDetectoid), new Version(10, 0, 14393) },
-            { new Guid(RS2CeilingDetectoid), new Version(10, 0, 15063) },
-            { new Guid(RS3CeilingDetectoid), new Version(10, 0, 16299) },
-            { new Guid(RS4CeilingDetectoid), new Version(10, 0, 17134) },
-            { new Guid(RS5CeilingDetectoid), new Version(10, 0, 17763) },
-            { new Guid(NineteenH1CeilingDetectoid), new Version(10, 0, 18363) }
+            { new Guid(THCeilingDetectoid), new Version(10, 0, OperatingSystems.TH2Build) },
+            { new Guid(RS1CeilingDetectoid), new Version(10, 0, OperatingSystems.RS1Build) },
+            { new Guid(RS2CeilingDetectoid), new Version(10, 0, OperatingSystems.RS2Build) },
+            { new Guid(RS3CeilingDetectoid), new Version(10, 0, OperatingSystems.RS3Build) },
+            { new Guid(RS4CeilingDetectoid), new Version(10, 0, OperatingSystems.RS4Build) },
+            { new Guid(RS5CeilingDetectoid), new Version(10, 0, OperatingSystems.RS5Build) },
+            { new Guid(NineteenH1CeilingDetectoid), new Version(10, 0, OperatingSystems.NineteenH1Build) }
         };
 
         /// <summary>
@@ -121,12 +121,12 @@ namespace Microsoft.MarketplaceServices.Ingestion.HardwareDomainData
         public static IDictionary<Guid, Version> FlooringDetectoidOSVersion => new Dictionary<Guid, Version>
         {
             { new Guid(THFlooringDetectoid), new Version(10, 0) },
-            { new Guid(RS1FlooringDetectoid), new Version(10, 0, 14393) },
-            { new Guid(RS2FlooringDetectoid), new Version(10, 0, 15063) },
-            { new Guid(RS3FlooringDetectoid), new Version(10, 0, 16299) },
-            { new Guid(RS4FlooringDetectoid), new Version(10, 0, 17134) },
-            { new Guid(RS5FlooringDetectoid), new Version(10, 0, 17763) },
-            { new Guid(NineteenH1FlooringDetectoid), new Version(10, 0, 18363) },
+            { new Guid(RS1FlooringDetectoid), new Version(10, 0, OperatingSystems.RS1Build) },
+            { new Guid(RS2FlooringDetectoid), new Version(10, 0, OperatingSystems.RS2Build) },
+            { new Guid(RS3FlooringDetectoid), new Version(10, 0, OperatingSystems.RS3Build) },
+            { new Guid(RS4FlooringDetectoid), new Version(10, 0, OperatingSystems.RS4Build) },
+            { new Guid(RS5FlooringDetectoid), new Version(10, 0, OperatingSystems.RS5Build) },
+            { new Guid(NineteenH1FlooringDetectoid), new Version(10, 0, OperatingSystems.NineteenH1Build) },
             { new Guid(VBFlooringDetectoid), new Version(10, 0, 18364) }        
         };
         

@@ -124,7 +124,7 @@ namespace Microsoft.MarketplaceServices.Ingestion.HardwareDomainData
         /// </summary>
         public static SystemOperatingSystem GetCloudSystemOperatingSystemsIfExist(string osKey)
         {
-            return GetSystemOS(osKey, isClousOS: true);
+            return GetSystemOS(osKey, isCloudOS: true);
         }
 
         /// <summary>
@@ -133,15 +133,15 @@ namespace Microsoft.MarketplaceServices.Ingestion.HardwareDomainData
         /// </summary>
         public static SystemOperatingSystem GetNonCloudSystemOperatingSystem(string osKey)
         {
-           return GetSystemOS(osKey, isClousOS:false);
+           return GetSystemOS(osKey, isCloudOS:false);
         }
 
         /// <summary>
         /// Finds the entry that pairs with osKey on every trait except the cloud flag, which is
-        /// forced to isClousOS. Passing the flag the source already has can return the source entry
+        /// forced to isCloudOS. Passing the flag the source already has can return the source entry
         /// itself.
         /// </summary>
-        private static SystemOperatingSystem GetSystemOS(string osKey, bool isClousOS)
+        private static SystemOperatingSystem GetSystemOS(string osKey, bool isCloudOS)
         {
             // The indexer throws KeyNotFoundException for an unknown key and ArgumentNullException
             // for a null key. Neither is caught here.
@@ -154,7 +154,7 @@ namespace Microsoft.MarketplaceServices.Ingestion.HardwareDomainData
             var matches = osMap.Values.Where(
                     os =>
                         os.Architecture == osDetails.Architecture && os.ProductLine == osDetails.ProductLine &&
-                        os.IsCloudOS == isClousOS && os.IsCoEngineering == osDetails.IsCoEngineering
+                        os.IsCloudOS == isCloudOS && os.IsCoEngineering == osDetails.IsCoEngineering
                         && os.Version.Equals(osDetails.Version))
                 .ToList();
             // An empty match set is the normal "no counterpart" case. For example, the x86 RS3

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 
 namespace Microsoft.MarketplaceServices.Ingestion.HardwareDomainData
 {
-    using System;
-    using System.Collections.Generic;
-
     /// <summary>
     /// Immutable description of one update detection rule and its targeting settings; only code in
     /// this assembly can create one.

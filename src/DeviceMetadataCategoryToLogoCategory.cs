@@ -847,9 +847,6 @@ namespace Microsoft.MarketplaceServices.Ingestion.HardwareDomainData
         /// </summary>
         public static List<string> GetLogoCategoryCodesForDeviceMetadataCategoryName(string deviceMetadataCategoryName)
         {
-            // This local is never read.
-            string deviceMetadataCategoryCode = string.Empty;
-
             List<string> logoCategoryCodesForDeviceMetadataCategory = new List<string>();
 
             // An unknown name is not an error. The method simply returns the empty list created

@@ -159,9 +159,7 @@ namespace Microsoft.MarketplaceServices.Ingestion.HardwareDomainData
         /// </summary>
         public static List<string> GetDeviceClassExcludedTaskGroups(string deviceClass)
         {
-            List<string> excTaskGroups = new List<string>();
-
-            return excTaskGroups;
+            return new List<string>();
         }
     }
 }

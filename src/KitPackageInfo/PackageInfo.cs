@@ -741,7 +741,7 @@ namespace Microsoft.MarketplaceServices.Ingestion.HardwareDomainData.KitPackageI
             {
                 // Is null both when the attribute is absent and when it is not a valid GUID. The
                 // driver-selection queries rely on this null to mean the driver replaces nothing.
-                return System.Guid.TryParse(this.ReplacesIdString, out System.Guid replacesId) ? (System.Guid?)replacesId : null;
+                return System.Guid.TryParse(this.ReplacesIdString, out System.Guid replacesId) ? replacesId : null;
             }
         }
         #endregion

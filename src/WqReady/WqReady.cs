@@ -74,8 +74,7 @@ namespace Microsoft.MarketplaceServices.Ingestion.HardwareDomainData.WqReady
             var ser = new XmlSerializer(typeof(WqReady));
             using (var reader = new StringReader(xmlString))
             {
-                var wqReady = (WqReady)ser.Deserialize(reader);
-                return wqReady;
+                return (WqReady)ser.Deserialize(reader);
             }
         }
 
@@ -98,9 +97,7 @@ namespace Microsoft.MarketplaceServices.Ingestion.HardwareDomainData.WqReady
         public string GetCategory()
         {
             // First() throws InvalidOperationException when the submission has no logs.
-            var log = this.SubmissionDetails.Logs.First();
-            string category = log.Category;
-            return category;
+            return this.SubmissionDetails.Logs.First().Category;
         }
 
         /// <summary>
@@ -110,9 +107,7 @@ namespace Microsoft.MarketplaceServices.Ingestion.HardwareDomainData.WqReady
         public string GetSubCategory()
         {
             // Like GetCategory, this reads only the first log and throws on an empty list.
-            var log = this.SubmissionDetails.Logs.First();
-            string subcategory = log.Subcategory;
-            return subcategory;
+            return this.SubmissionDetails.Logs.First().Subcategory;
         }
 
         public List<Driver> GetDrivers()
